@@ -137,42 +137,42 @@ internal class Module1
     //warnings
     unsafe internal static int* visualWarnings1 = (int*)0x254E; // 0x254E
     unsafe internal static int* visualWarnings = (int*)0x254A;
-    unsafe internal static int* warning6 = (int*)0x2548;
-    unsafe internal static int* warning5 = (int*)0x2546;
-    unsafe internal static int* warning4 = (int*)0x2544;
-    unsafe internal static int* warning3 = (int*)0x2542;
-    unsafe internal static int* warning2 = (int*)0x2540;
+    unsafe internal static int* warning6 = newTable<int>();
+    unsafe internal static int* warning5 = newTable<int>();
+    unsafe internal static int* warning4 = newTable<int>();
+    unsafe internal static int* warning3 = newTable<int>();
+    unsafe internal static int* warning2 = newTable<int>();
     /// <summary>
-    /// Warnings, load-dump alarms and alarms are placed 2 apart, running downward from 0x254E to
-    /// 0x252A.
+    /// Warnings, load-dump alarms and alarms: one status byte a set each, read from the set's
+    /// frame by frmShowDiagram.handleMessage.
     /// </summary>
-    unsafe internal static int* warning1 = (int*)0x253E;
+    unsafe internal static int* warning1 = newTable<int>();
     //load dump alarms
-    unsafe internal static int* loaddump5 = (int*)0x253C;
-    unsafe internal static int* loaddump4 = (int*)0x253A;
-    unsafe internal static int* loaddump3 = (int*)0x2538;
-    unsafe internal static int* loaddump2 = (int*)0x2536;
-    unsafe internal static int* loaddump1 = (int*)0x2534;
+    unsafe internal static int* loaddump5 = newTable<int>();
+    unsafe internal static int* loaddump4 = newTable<int>();
+    unsafe internal static int* loaddump3 = newTable<int>();
+    unsafe internal static int* loaddump2 = newTable<int>();
+    unsafe internal static int* loaddump1 = newTable<int>();
     //alarms
-    unsafe internal static int* alarm5 = (int*)0x2532;
-    unsafe internal static int* alarm4 = (int*)0x2530;
-    unsafe internal static int* alarm3 = (int*)0x252E;
-    unsafe internal static int* alarm2 = (int*)0x252C;
-    unsafe internal static int* alarm1 = (int*)0x252A;
+    unsafe internal static int* alarm5 = newTable<int>();
+    unsafe internal static int* alarm4 = newTable<int>();
+    unsafe internal static int* alarm3 = newTable<int>();
+    unsafe internal static int* alarm2 = newTable<int>();
+    unsafe internal static int* alarm1 = newTable<int>();
     // operation counters
-    unsafe internal static double* timeToServiceDays = (double*)(0x2528);// 0x2528
-    unsafe internal static double* timeToServiceEngineHours = (double*)(0x2526);// 0x2526
-    unsafe internal static double* totalEngineHours = (double*)(0x2524);  // 0x2524
-    unsafe internal static int* totalGensetOnLoads = (int*)(0x2522);// 0x2522
-    unsafe internal static int* totalGensetRuns = (int*)0x2520;// 0x2520
-    unsafe internal static int* totalEngineCranks = (int*)0x251E;// 0x251E
+    unsafe internal static double* timeToServiceDays = newTable<double>();
+    unsafe internal static double* timeToServiceEngineHours = newTable<double>();
+    unsafe internal static double* totalEngineHours = newTable<double>();
+    unsafe internal static int* totalGensetOnLoads = newTable<int>();
+    unsafe internal static int* totalGensetRuns = newTable<int>();
+    unsafe internal static int* totalEngineCranks = newTable<int>();
     unsafe internal static double* AVRControl = (double*)(0x251C);// 0x251C
     unsafe internal static double* GOVControl = (double*)(0x251A);// 0x251A
     unsafe internal static double* KVARRequest = (double*)(0x2518);// 0x2518
     unsafe internal static double* KWRequest = (double*)(0x2516);// 0x2516
-    unsafe internal static double* totalKVAr = (double*)(0x2514);// 0x2514
-    unsafe internal static double* totalKVA = (double*)(0x2512);// 0x2512
-    unsafe internal static double* totalKW = (double*)(0x2510);//0x2510
+    unsafe internal static double* totalKVAr = newTable<double>();
+    unsafe internal static double* totalKVA = newTable<double>();
+    unsafe internal static double* totalKW = newTable<double>();
     // RELAY_OUT
     unsafe internal static sbyte* RELOUT_7 = (sbyte*)(0x250E);
     unsafe internal static sbyte* RELOUT_6 = (sbyte*)(0x250C);
@@ -181,8 +181,8 @@ internal class Module1
     unsafe internal static sbyte* master = (sbyte*)(0x2506);
     unsafe internal static sbyte* status = (sbyte*)(0x2500);
 
-    unsafe internal static int* state707 = (int*)(0x24FE); // 0x24FE
-    unsafe internal static int* priority = (int*)(0x24FC); // 0x24FC
+    unsafe internal static int* state707 = newTable<int>();
+    unsafe internal static int* priority = newTable<int>();
     unsafe internal static int* relOut13 = (int*)(0x24FA);// 0x24FA
     unsafe internal static int* relOut12 = (int*)(0x24F8);// 0x24F8
     unsafe internal static int* relOut11 = (int*)(0x24F6);// 0x24F6
@@ -191,26 +191,26 @@ internal class Module1
     unsafe internal static int* relOut8 = (int*)(0x24F0);// 0x24F0
     unsafe internal static int* relOut7 = (int*)(0x24EE);// 0x24EE
     unsafe internal static int* relOut6 = (int*)(0x24EC);// 0x24EC
-    unsafe internal static int* relOut5 = (int*)(0x24EA);// 0x24EA
-    unsafe internal static int* relOut4 = (int*)(0x24E8);// 0x24E8
+    unsafe internal static int* relOut5 = newTable<int>();
+    unsafe internal static int* relOut4 = null;// allocated by frmShowDiagram
     unsafe internal static int* relOut3 = (int*)(0x24E6);// 0x24E6
     unsafe internal static int* relOut2 = (int*)(0x24E4);// 0x24E4
-    unsafe internal static int* relOut1 = (int*)(0x24E2);// 0x24E2
+    unsafe internal static int* relOut1 = newTable<int>();
     unsafe internal static int* led3 = (int*)(0x24E0);// 0x24E0
     unsafe internal static int* led2 = (int*)(0x24DE);// 0x24DE
     unsafe internal static int* led1 = (int*)(0x24DC);// 0x24DC
-    unsafe internal static float* fuelLevel = (float*)(0x24D6);//0x24D6
-    unsafe internal static double* oilTemperature = (double*)(0x24D4);//0x24D4
-    unsafe internal static float* oilPressure = (float*)(0x24D0);//0x24D0
-    unsafe internal static double* waterTemperature = (double*)(0x24CE);//0x24CE
-    unsafe internal static double* batteryVoltage = (double*)(0x24CC);//0x24CC
-    unsafe internal static double* engineRPM = (double*)(0x24CA);//0x24CA
+    unsafe internal static float* fuelLevel = newTable<float>();
+    unsafe internal static double* oilTemperature = newTable<double>();
+    unsafe internal static float* oilPressure = newTable<float>();
+    unsafe internal static double* waterTemperature = newTable<double>();
+    unsafe internal static double* batteryVoltage = newTable<double>();
+    unsafe internal static double* engineRPM = newTable<double>();
     unsafe internal static double* voltageHarmony = (double*)(0x24C6);//0x24C6
     unsafe internal static double* synchronoscopePhaseAngle = (double*)(0x24C4);//0x24C4
-    unsafe internal static float* generatorCosPhi = (float*)(0x24BE);//0x24BE
-    unsafe internal static float* generatorKVAr = (float*)(0x24BA);//0x24BA
-    unsafe internal static float* generatorKVA = (float*)(0x24B6);//0x24B6
-    unsafe internal static float* generatorKW = (float*)(0x24B2);//0x24B2
+    unsafe internal static float* generatorCosPhi = newTable<float>();
+    unsafe internal static float* generatorKVAr = newTable<float>();
+    unsafe internal static float* generatorKVA = newTable<float>();
+    unsafe internal static float* generatorKW = newTable<float>();
     unsafe internal static float* generatorCosPhiPhaseW = (float*)(0x24AC); //0x24AC
     unsafe internal static float* generatorCosPhiPhaseV = (float*)(0x24A6); //0x24A6
     unsafe internal static float* generatorCosPhiPhaseU = (float*)(0x24A0); //0x24A0
@@ -223,16 +223,16 @@ internal class Module1
     unsafe internal static double* generatorKWPhaseW = (double*)(0x2492); //0x2492
     unsafe internal static double* generatorKWPhaseV = (double*)(0x2490); //0x2490
     unsafe internal static double* generatorKWPhaseU = (double*)(0x248E); //0x248E
-    unsafe internal static float* generatorFrequency = (float*)(0x2488); //0x2488
-    unsafe internal static double* generatorCurrentPhaseW = (double*)(0x2486); //0x2486
-    unsafe internal static double* generatorCurrentPhaseV = (double*)(0x2484); //0x2484
-    unsafe internal static double* generatorCurrentPhaseU = (double*)(0x2482); //0x2482
-    unsafe internal static double* generatorVoltagePhaseWU = (double*)(0x2480); //0x2480
-    unsafe internal static double* generatorVoltagePhaseVW = (double*)(0x247E); //0x247E
-    unsafe internal static double* generatorVoltagePhaseUV = (double*)(0x247C); //0x247C
-    unsafe internal static double* generatorVoltagePhaseW = (double*)(0x247A); //0x247A
-    unsafe internal static double* generatorVoltagePhaseV = (double*)(0x2478); //0x2478
-    unsafe internal static double* generatorVoltagePhaseU = (double*)(0x2476); //0x2476
+    unsafe internal static float* generatorFrequency = newTable<float>();
+    unsafe internal static double* generatorCurrentPhaseW = newTable<double>();
+    unsafe internal static double* generatorCurrentPhaseV = newTable<double>();
+    unsafe internal static double* generatorCurrentPhaseU = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseWU = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseVW = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseUV = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseW = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseV = newTable<double>();
+    unsafe internal static double* generatorVoltagePhaseU = newTable<double>();
     unsafe internal static double* networkCosPhi = (double*)(0x2472); //0x2472
     unsafe internal static double* networkKVAr = (double*)(0x2470); //0x2470
     unsafe internal static double* networkKVA = (double*)(0x246E); //0x246E
@@ -249,7 +249,7 @@ internal class Module1
     unsafe internal static double* networkKWPhaseT = (double*)(0x2458); //0x2458
     unsafe internal static double* networkKWPhaseS = (double*)(0x2456); //0x2456
     unsafe internal static double* networkKWPhaseR = (double*)(0x2454); //0x2454
-    unsafe internal static double* networkFrequency = (double*)(0x2450); //0x2450
+    unsafe internal static double* networkFrequency = newTable<double>();
     unsafe internal static double* networkCurrentPhaseT = (double*)(0x244E); //0x244E
     unsafe internal static double* networkCurrentPhaseS = (double*)(0x244C); //0x244C
     unsafe internal static double* networkCurrentPhaseR = (double*)(0x244A); //0x244A
@@ -502,6 +502,20 @@ internal class Module1
 	public static extern void _unlock(int _File);
 	[DllImport("msvcr90", EntryPoint = "_lock", CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	public static extern void _lock(int _File);
+
+	/// <summary>
+	/// A zeroed block of this process, by default 9 entries, index = set number 1-8 (0 unused),
+	/// for the tables of readings. It is never freed: the tables live as long as the program.
+	/// </summary>
+	unsafe internal static T* newTable<T>(int entries = 9) where T : unmanaged
+	{
+		T* block = (T*) Marshal.AllocHGlobal(entries * sizeof(T));
+		for (int i = 0; i < entries; i++)
+		{
+			block[i] = default(T);
+		}
+		return block;
+	}
 
 	//-------------------------------------------------
 	// convert a hex value to a decimal value
@@ -782,7 +796,7 @@ internal class Module1
 	/// dialogs.
 	/// </summary>
 	[STAThread]
-	internal static int main(string[] args) 
+	internal static int Main(string[] args) 
 	{
 		int result = 0;
 		// Must run before any window is created. SetCompatibleTextRenderingDefault throws

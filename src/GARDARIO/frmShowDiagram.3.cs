@@ -975,5 +975,116 @@ namespace GARDARIO
                 Console.WriteLine("Error ocured in update gauges" + exception.Message);
             }
         }
+
+        /// <summary>
+        /// Decodes each set's latest frame data, sbuf[n] for sets 1 to 8, into the Module1 tables
+        /// that updateGaugeValues reads, then passes the status bytes to FormatAlarm. sbuf[n]
+        /// holds one byte per int. A word is two bytes, low byte first; a signed word is two's
+        /// complement; a 32-bit counter is two words, low word first. /10 and /100 are the
+        /// scales the controller sends those readings in.
+        ///
+        ///   0-1   L1 (U) voltage, V              36-37 battery voltage, V /10
+        ///   2-3   L2 (V) voltage, V              38-39 coolant temperature, C, signed
+        ///   4-5   L3 (W) voltage, V              40-41 oil temperature, C, signed
+        ///   6-7   U-V voltage, V                 42-43 oil pressure, bar /10
+        ///   8-9   V-W voltage, V                 44-45 fuel level, %
+        ///  10-11  W-U voltage, V                 46-49 engine hours, 32-bit
+        ///  12-13  I1 current, A                  50-51 hours to service
+        ///  14-15  I2 current, A                  52-53 days to service
+        ///  16-17  I3 current, A                  54-57 engine cranks, 32-bit
+        ///  18-19  frequency, Hz /10              58-61 genset runs, 32-bit
+        ///  20-21  cos phi /100, signed           62-65 genset on-loads, 32-bit
+        ///  22-23  kW, signed                     66-67 busbar frequency, Hz /10
+        ///  24-25  kVA                            68    relOut1 (bit 3: contactor closed)
+        ///  26-27  kVAr, signed                   69    relOut4 (bits 1-3: auto, off, test;
+        ///  28-29  total kW, signed                     bit 6: running)
+        ///  30-31  total kVA                      70    relOut5 (bit 1: master)
+        ///  32-33  total kVAr, signed             71    state, 72 priority
+        ///  34-35  engine speed, rpm              73-77 alarm1-5, 78-82 loaddump1-5,
+        ///                                        83-88 warning1-6 (89 bytes in all)
+        /// </summary>
+        public unsafe void handleMessage()
+        {
+            int n;
+            int* d;
+            try
+            {
+                for (n = 1; n <= 8; n++)
+                {
+                    d = sbuf[n];
+                    Module1.generatorVoltagePhaseU[n] = CWord(d[0], d[1]);
+                    Module1.generatorVoltagePhaseV[n] = CWord(d[2], d[3]);
+                    Module1.generatorVoltagePhaseW[n] = CWord(d[4], d[5]);
+                    Module1.generatorVoltagePhaseUV[n] = CWord(d[6], d[7]);
+                    Module1.generatorVoltagePhaseVW[n] = CWord(d[8], d[9]);
+                    Module1.generatorVoltagePhaseWU[n] = CWord(d[10], d[11]);
+                    Module1.generatorCurrentPhaseU[n] = CWord(d[12], d[13]);
+                    Module1.generatorCurrentPhaseV[n] = CWord(d[14], d[15]);
+                    Module1.generatorCurrentPhaseW[n] = CWord(d[16], d[17]);
+                    Module1.generatorFrequency[n] = (float) (CWord(d[18], d[19]) / 10.0);
+                    Module1.generatorCosPhi[n] = (float) (CWord(d[20], d[21], true) / 100.0);
+                    Module1.generatorKW[n] = CWord(d[22], d[23], true);
+                    Module1.generatorKVA[n] = CWord(d[24], d[25]);
+                    Module1.generatorKVAr[n] = CWord(d[26], d[27], true);
+                    Module1.totalKW[n] = CWord(d[28], d[29], true);
+                    Module1.totalKVA[n] = CWord(d[30], d[31]);
+                    Module1.totalKVAr[n] = CWord(d[32], d[33], true);
+                    Module1.engineRPM[n] = CWord(d[34], d[35]);
+                    Module1.batteryVoltage[n] = CWord(d[36], d[37]) / 10.0;
+                    Module1.waterTemperature[n] = CWord(d[38], d[39], true);
+                    Module1.oilTemperature[n] = CWord(d[40], d[41], true);
+                    Module1.oilPressure[n] = (float) (CWord(d[42], d[43]) / 10.0);
+                    Module1.fuelLevel[n] = CWord(d[44], d[45]);
+                    Module1.totalEngineHours[n] = CDouble(CWord(d[46], d[47]), CWord(d[48], d[49]));
+                    Module1.timeToServiceEngineHours[n] = CWord(d[50], d[51]);
+                    Module1.timeToServiceDays[n] = CWord(d[52], d[53]);
+                    Module1.totalEngineCranks[n] = (int) CDouble(CWord(d[54], d[55]), CWord(d[56], d[57]));
+                    Module1.totalGensetRuns[n] = (int) CDouble(CWord(d[58], d[59]), CWord(d[60], d[61]));
+                    Module1.totalGensetOnLoads[n] = (int) CDouble(CWord(d[62], d[63]), CWord(d[64], d[65]));
+                    Module1.networkFrequency[n] = CWord(d[66], d[67]) / 10.0;
+                    Module1.relOut1[n] = d[68];
+                    Module1.relOut4[n] = d[69];
+                    Module1.relOut5[n] = d[70];
+                    Module1.state707[n] = d[71];
+                    Module1.priority[n] = d[72];
+                    Module1.alarm1[n] = d[73];
+                    Module1.alarm2[n] = d[74];
+                    Module1.alarm3[n] = d[75];
+                    Module1.alarm4[n] = d[76];
+                    Module1.alarm5[n] = d[77];
+                    Module1.loaddump1[n] = d[78];
+                    Module1.loaddump2[n] = d[79];
+                    Module1.loaddump3[n] = d[80];
+                    Module1.loaddump4[n] = d[81];
+                    Module1.loaddump5[n] = d[82];
+                    Module1.warning1[n] = d[83];
+                    Module1.warning2[n] = d[84];
+                    Module1.warning3[n] = d[85];
+                    Module1.warning4[n] = d[86];
+                    Module1.warning5[n] = d[87];
+                    Module1.warning6[n] = d[88];
+                    FormatAlarm(Module1.alarm1[n], 1, 1, n);
+                    FormatAlarm(Module1.alarm2[n], 2, 1, n);
+                    FormatAlarm(Module1.alarm3[n], 3, 1, n);
+                    FormatAlarm(Module1.alarm4[n], 4, 1, n);
+                    FormatAlarm(Module1.alarm5[n], 5, 1, n);
+                    FormatAlarm(Module1.loaddump1[n], 1, 2, n);
+                    FormatAlarm(Module1.loaddump2[n], 2, 2, n);
+                    FormatAlarm(Module1.loaddump3[n], 3, 2, n);
+                    FormatAlarm(Module1.loaddump4[n], 4, 2, n);
+                    FormatAlarm(Module1.loaddump5[n], 5, 2, n);
+                    FormatAlarm(Module1.warning1[n], 1, 3, n);
+                    FormatAlarm(Module1.warning2[n], 2, 3, n);
+                    FormatAlarm(Module1.warning3[n], 3, 3, n);
+                    FormatAlarm(Module1.warning4[n], 4, 3, n);
+                    FormatAlarm(Module1.warning5[n], 5, 3, n);
+                    FormatAlarm(Module1.warning6[n], 6, 3, n);
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error ocured in handleMessage" + ex.Message);
+            }
+        }
     }
 }

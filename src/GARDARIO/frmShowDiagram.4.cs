@@ -424,12 +424,12 @@ namespace GARDARIO
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.no = (FirstEventHandler) Delegate.Combine(this.no, value);
+                this.firstEventHandler = (FirstEventHandler) Delegate.Combine(this.firstEventHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.no = (FirstEventHandler) Delegate.Remove(this.no, value);
+                this.firstEventHandler = (FirstEventHandler) Delegate.Remove(this.firstEventHandler, value);
             }
         }
 
@@ -438,7 +438,7 @@ namespace GARDARIO
         {
             // The handler is copied into a local first, so a remove on another thread between the
             // null check and the call cannot leave a null to invoke.
-            FirstEventHandler onFirstEvent = this.no;
+            FirstEventHandler onFirstEvent = this.firstEventHandler;
             if (onFirstEvent != null)
             {
                 onFirstEvent(value0);
@@ -450,12 +450,12 @@ namespace GARDARIO
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.np = (SecondEventHandler) Delegate.Combine(this.np, value);
+                this.secondEventHandler = (SecondEventHandler) Delegate.Combine(this.secondEventHandler, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.np = (SecondEventHandler) Delegate.Remove(this.np, value);
+                this.secondEventHandler = (SecondEventHandler) Delegate.Remove(this.secondEventHandler, value);
             }
         }
 
@@ -463,7 +463,7 @@ namespace GARDARIO
         protected void raise_OnSecondEvent(string value0)
         {
             // Same local copy as in raise_OnFirstEvent, for the same reason.
-            SecondEventHandler onSecondEvent = this.np;
+            SecondEventHandler onSecondEvent = this.secondEventHandler;
             if (onSecondEvent != null)
             {
                 onSecondEvent(value0);
@@ -607,10 +607,10 @@ namespace GARDARIO
         {
             if (disposing)
             {
-                // base.Dispose(true) runs even if nq throws.
+                // base.Dispose(true) runs even if DisposeComponents throws.
                 try
                 {
-                    this.nq();
+                    this.DisposeComponents();
                 }
                 finally
                 {

@@ -521,12 +521,12 @@ namespace GARDARIO
                 // allocated yet.
                 if (Module1.relOut4 != null)
                     Module1.delete(Module1.relOut4);
-                // Allocates room for eight ints, one per generator set. In C# sizeof(int) is
-                // always 4, so this asks for 4 * 8 = 32 bytes. The block is stored in a static
-                // field, so it outlives this form and is shared with any other code that reads
-                // Module1.relOut4. Code that writes through relOut4 must stay within indices 0 to
-                // 7.
-                Module1.relOut4 = (int*)Module1.@new(sizeof(int) * 8);
+                // Allocates room for nine ints, index = generator set 1 to 8 (0 unused). In C#
+                // sizeof(int) is always 4, so this asks for 4 * 9 = 36 bytes. The block is stored
+                // in a static field, so it outlives this form and is shared with any other code
+                // that reads Module1.relOut4. Code that writes through relOut4 must stay within
+                // indices 0 to 8.
+                Module1.relOut4 = (int*)Module1.@new(sizeof(int) * 9);
 
                 // Each generator group is shown only when its entry in sGelen is greater than
                 // zero. Zero and negative values both hide the group. Entry n drives
@@ -603,19 +603,6 @@ namespace GARDARIO
             if (components != null) {
                 components.Dispose();
             }
-        }
-
-        //Form reemplaza a Dispose para limpiar la lista de componentes.
-        protected override void Dispose(bool disposing) {
-            // disposing is true only for an explicit Dispose or Close. When it is false the call
-            // comes from finalization, where other managed objects may already have been finalized
-            // and must not be touched, so the component container is skipped.
-            if (disposing) {
-                DisposeComponents();
-            }
-            // Always called, whatever the value of disposing, so the Form base class can release
-            // its own window handle and child controls.
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-
 // Types that Module1's declarations name. Nothing reads their members, so each is declared
 // without any: the native ones are only passed on as pointers.
 

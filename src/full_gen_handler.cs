@@ -1,5 +1,3 @@
-using System;
-
 internal class full_gen_handler
 {
     /// <summary>

@@ -562,14 +562,14 @@ internal class Module1
 	internal static int hiByte(int data) 
 	{
 		// Keeps only bits 8-15. Example: 0x1234 gives 0x12, and 0x12345 gives 0x23.
-		int result = (int) ((data / 0x100) & 0xFF);
+		int result = (int) ((data >> 8) & 0xFF);
 		return result;
 	}
 		
 	internal static int hiBytePartNo(int data) 
 	{
 		int result = 0;
-		result = (int) ((int)data / 0x100 & 0xFF);
+		result = (int) ((int)data >> 8 & 0xFF);
 		return result;
 	}
 		
@@ -666,6 +666,7 @@ internal class Module1
 		{
 			hiWord = (byte) long.Parse(System.Convert.ToString(hiWord, 16).ToUpper().PadLeft(4, '0'), System.Globalization.NumberStyles.HexNumber);
 			loWord = (byte) long.Parse(System.Convert.ToString(loWord, 16).ToUpper().PadLeft(4, '0'), System.Globalization.NumberStyles.HexNumber);
+			calculatedValue = (long) hiWord * 0x10000 | loWord;
 		}
 		catch (Exception exc) 
 		{

@@ -925,7 +925,7 @@ namespace GARDARIO
                         }
                     }
                 }
-                else if (sayac == 100000)
+                if (sayac == 100000)
                 {
                     sayac = 0;
                 }

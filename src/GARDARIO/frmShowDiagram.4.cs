@@ -13,10 +13,10 @@ namespace GARDARIO
         {
             GeneratorNumber = 1;
             hangileriOn = new uint[9];
-            // Twelve input names. FormatAlarm reads index 1 with entries 0-7 and index 2 with
-            // entries 8-15, so entries past 11 would be read outside this array.
+            // Sixteen input names. FormatAlarm reads index 1 with entries 0-7 and index 2 with
+            // entries 8-15.
             indefDefinitions = new string[] { 
-                "input0", "input1", "input2", "input3", "input4", "input5", "input6", "input7", "input8", "input9", "input10", "input11"
+                "input0", "input1", "input2", "input3", "input4", "input5", "input6", "input7", "input8", "input9", "input10", "input11", "input12", "input13", "input14", "input15"
              };
             // There are 24 stop texts, one per bit of status bytes 3 to 5. Bit n of byte k uses
             // entry (k-3)*8+n. For example, byte 4 bit 1 gives entry 9, "FAIL TO START".
@@ -414,6 +414,9 @@ namespace GARDARIO
                     }
                 }
             }
+            pen.Dispose();
+            pen2.Dispose();
+            pen3.Dispose();
             // The update timer starts only after the first paint, so the ticks that read the
             // controls never run before the form has drawn.
             this.tmrUpdateGaugeValues.Enabled = true;

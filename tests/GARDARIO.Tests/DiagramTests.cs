@@ -139,6 +139,7 @@ namespace GARDARIO.Tests
                 program.Data(2)[80] = 0x08;
                 program.Data(2)[88] = 0x01;
                 program.Data(3)[73] = 0x04;
+                program.Data(4)[74] = 0x10;
                 program.OpenDiagram();
                 program.Tick();
 
@@ -147,6 +148,7 @@ namespace GARDARIO.Tests
                 Assert.Contains("LOADDUMP: DATA LINK ERROR", box2);
                 Assert.Contains("WARNING: UNDEFINED WARNING-72", box2);
                 Assert.Equal("STOP: input2 ", program.Control<TextBox>("lblDosGen3").Text);
+                Assert.Equal("STOP: input12 ", program.Control<TextBox>("lblDosGen4").Text);
                 Assert.Equal("", program.Control<TextBox>("lblDosGen1").Text);
             }
         }
@@ -170,6 +172,7 @@ namespace GARDARIO.Tests
                 Assert.Equal("229", diagram.txtVoltageU.Text);
                 Assert.Equal("26.2", diagram.txtBattery.Text);
                 Assert.Equal("70000", diagram.txtEngH.Text);
+                Assert.Equal(0x10070L, Module1.CDouble(0x70, 0x01));
 
                 Program.Raise(box, "OnMouseLeave");
                 Assert.False(diagram.pnlChanges.Visible);

@@ -341,7 +341,7 @@ internal class Module1
     /// Starts at -1, the Win32 INVALID_HANDLE_VALUE that CreateFileW returns on failure. An
     /// unopened handle and a failed open therefore look the same to a check against -1.
     /// </summary>
-    unsafe internal static void* deviceHandle2 = (void*)(-1);
+    unsafe internal static void* portHandle = (void*)(-1);
     unsafe internal static void* deviceHandle3 = (void*)(-1);
     unsafe internal static _OVERLAPPED* deviceOverlapped;
     internal static int deviceValue11;

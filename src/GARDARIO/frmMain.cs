@@ -115,9 +115,9 @@ namespace GARDARIO
             }
             fixed (char* name = txtPort.Text.Trim())
             {
-                Module1.deviceHandle2 = Module1.CreateFileW(name, GENERIC_READ_WRITE, 0, null, OPEN_EXISTING, 0, null);
+                Module1.portHandle = Module1.CreateFileW(name, GENERIC_READ_WRITE, 0, null, OPEN_EXISTING, 0, null);
             }
-            Module1.isDeviceConnected = Module1.deviceHandle2 != (void*)(-1);
+            Module1.isDeviceConnected = Module1.portHandle != (void*)(-1);
             if (!Module1.isDeviceConnected)
             {
                 MessageBox.Show(this, "Cannot open port " + txtPort.Text.Trim() + ".", "GARDARIO");
@@ -189,7 +189,7 @@ namespace GARDARIO
             {
                 fixed (byte* p = chunk)
                 {
-                    if (Module1.ReadFile(Module1.deviceHandle2, p, (uint) chunk.Length, &got, null) == 0)
+                    if (Module1.ReadFile(Module1.portHandle, p, (uint) chunk.Length, &got, null) == 0)
                     {
                         got = 0;
                     }
@@ -256,16 +256,16 @@ namespace GARDARIO
             uint sent = 0;
             fixed (byte* p = frame)
             {
-                Module1.WriteFile(Module1.deviceHandle2, p, (uint) frame.Length, &sent, null);
+                Module1.WriteFile(Module1.portHandle, p, (uint) frame.Length, &sent, null);
             }
         }
 
         private unsafe void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (Module1.deviceHandle2 != (void*)(-1))
+            if (Module1.portHandle != (void*)(-1))
             {
-                Module1.CloseHandle(Module1.deviceHandle2);
-                Module1.deviceHandle2 = (void*)(-1);
+                Module1.CloseHandle(Module1.portHandle);
+                Module1.portHandle = (void*)(-1);
             }
             Module1.isDeviceConnected = false;
         }

@@ -600,7 +600,7 @@ namespace GARDARIO
             Module1.gen8kapat = true;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnReset_Click(object sender, EventArgs e)
         {
             // Raises the reset request flag in Module1.
             Module1.resetVarmi = true;

@@ -218,7 +218,7 @@ namespace GARDARIO
             this.textActKW = new System.Windows.Forms.TextBox();
             this.Label41 = new System.Windows.Forms.Label();
             this.Label42 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnReset = new System.Windows.Forms.Button();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.label157 = new System.Windows.Forms.Label();
             this.label158 = new System.Windows.Forms.Label();
@@ -227,14 +227,14 @@ namespace GARDARIO
             this.label156 = new System.Windows.Forms.Label();
             this.textL2 = new System.Windows.Forms.TextBox();
             this.label159 = new System.Windows.Forms.Label();
-            this.lblDosGen1 = new System.Windows.Forms.TextBox();
-            this.lblDosGen5 = new System.Windows.Forms.TextBox();
-            this.lblDosGen6 = new System.Windows.Forms.TextBox();
-            this.lblDosGen8 = new System.Windows.Forms.TextBox();
-            this.lblDosGen7 = new System.Windows.Forms.TextBox();
-            this.lblDosGen4 = new System.Windows.Forms.TextBox();
-            this.lblDosGen3 = new System.Windows.Forms.TextBox();
-            this.lblDosGen2 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen1 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen5 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen6 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen8 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen7 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen4 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen3 = new System.Windows.Forms.TextBox();
+            this.txtAlarmGen2 = new System.Windows.Forms.TextBox();
             this.tmrUpdateGaugeValues = new System.Timers.Timer();
             this.pnlChanges = new System.Windows.Forms.Panel();
             this.Label25 = new System.Windows.Forms.Label();
@@ -1907,13 +1907,13 @@ namespace GARDARIO
             this.Label42.Size = new System.Drawing.Size(40, 16);
             this.Label42.Text = "kVAr";
             // 
-            // button1
+            // btnReset
             // 
-            this.button1.Location = new System.Drawing.Point(1140, 230);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(90, 28);
-            this.button1.Text = "Reset";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnReset.Location = new System.Drawing.Point(1140, 230);
+            this.btnReset.Name = "btnReset";
+            this.btnReset.Size = new System.Drawing.Size(90, 28);
+            this.btnReset.Text = "Reset";
+            this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // groupBox5
             // 
@@ -1992,93 +1992,93 @@ namespace GARDARIO
             this.label159.Size = new System.Drawing.Size(40, 16);
             this.label159.Text = "V";
             // 
-            // lblDosGen1
+            // txtAlarmGen1
             // 
-            this.lblDosGen1.Multiline = true;
-            this.lblDosGen1.ReadOnly = true;
-            this.lblDosGen1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen1.Location = new System.Drawing.Point(850, 11);
-            this.lblDosGen1.Name = "lblDosGen1";
-            this.lblDosGen1.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen1.MouseHover += new System.EventHandler(this.lblDosGen1_MouseHover);
-            this.lblDosGen1.MouseLeave += new System.EventHandler(this.lblDosGen1_MouseLeave);
+            this.txtAlarmGen1.Multiline = true;
+            this.txtAlarmGen1.ReadOnly = true;
+            this.txtAlarmGen1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen1.Location = new System.Drawing.Point(850, 11);
+            this.txtAlarmGen1.Name = "txtAlarmGen1";
+            this.txtAlarmGen1.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen1.MouseHover += new System.EventHandler(this.txtAlarmGen1_MouseHover);
+            this.txtAlarmGen1.MouseLeave += new System.EventHandler(this.txtAlarmGen1_MouseLeave);
             // 
-            // lblDosGen5
+            // txtAlarmGen5
             // 
-            this.lblDosGen5.Multiline = true;
-            this.lblDosGen5.ReadOnly = true;
-            this.lblDosGen5.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen5.Location = new System.Drawing.Point(850, 367);
-            this.lblDosGen5.Name = "lblDosGen5";
-            this.lblDosGen5.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen5.MouseHover += new System.EventHandler(this.lblDosGen5_MouseHover);
-            this.lblDosGen5.MouseLeave += new System.EventHandler(this.lblDosGen5_MouseLeave);
+            this.txtAlarmGen5.Multiline = true;
+            this.txtAlarmGen5.ReadOnly = true;
+            this.txtAlarmGen5.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen5.Location = new System.Drawing.Point(850, 367);
+            this.txtAlarmGen5.Name = "txtAlarmGen5";
+            this.txtAlarmGen5.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen5.MouseHover += new System.EventHandler(this.txtAlarmGen5_MouseHover);
+            this.txtAlarmGen5.MouseLeave += new System.EventHandler(this.txtAlarmGen5_MouseLeave);
             // 
-            // lblDosGen6
+            // txtAlarmGen6
             // 
-            this.lblDosGen6.Multiline = true;
-            this.lblDosGen6.ReadOnly = true;
-            this.lblDosGen6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen6.Location = new System.Drawing.Point(850, 456);
-            this.lblDosGen6.Name = "lblDosGen6";
-            this.lblDosGen6.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen6.MouseHover += new System.EventHandler(this.lblDosGen6_MouseHover);
-            this.lblDosGen6.MouseLeave += new System.EventHandler(this.lblDosGen6_MouseLeave);
+            this.txtAlarmGen6.Multiline = true;
+            this.txtAlarmGen6.ReadOnly = true;
+            this.txtAlarmGen6.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen6.Location = new System.Drawing.Point(850, 456);
+            this.txtAlarmGen6.Name = "txtAlarmGen6";
+            this.txtAlarmGen6.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen6.MouseHover += new System.EventHandler(this.txtAlarmGen6_MouseHover);
+            this.txtAlarmGen6.MouseLeave += new System.EventHandler(this.txtAlarmGen6_MouseLeave);
             // 
-            // lblDosGen8
+            // txtAlarmGen8
             // 
-            this.lblDosGen8.Multiline = true;
-            this.lblDosGen8.ReadOnly = true;
-            this.lblDosGen8.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen8.Location = new System.Drawing.Point(850, 634);
-            this.lblDosGen8.Name = "lblDosGen8";
-            this.lblDosGen8.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen8.MouseHover += new System.EventHandler(this.lblDosGen8_MouseHover);
-            this.lblDosGen8.MouseLeave += new System.EventHandler(this.lblDosGen8_MouseLeave);
+            this.txtAlarmGen8.Multiline = true;
+            this.txtAlarmGen8.ReadOnly = true;
+            this.txtAlarmGen8.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen8.Location = new System.Drawing.Point(850, 634);
+            this.txtAlarmGen8.Name = "txtAlarmGen8";
+            this.txtAlarmGen8.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen8.MouseHover += new System.EventHandler(this.txtAlarmGen8_MouseHover);
+            this.txtAlarmGen8.MouseLeave += new System.EventHandler(this.txtAlarmGen8_MouseLeave);
             // 
-            // lblDosGen7
+            // txtAlarmGen7
             // 
-            this.lblDosGen7.Multiline = true;
-            this.lblDosGen7.ReadOnly = true;
-            this.lblDosGen7.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen7.Location = new System.Drawing.Point(850, 545);
-            this.lblDosGen7.Name = "lblDosGen7";
-            this.lblDosGen7.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen7.MouseHover += new System.EventHandler(this.lblDosGen7_MouseHover);
-            this.lblDosGen7.MouseLeave += new System.EventHandler(this.lblDosGen7_MouseLeave);
+            this.txtAlarmGen7.Multiline = true;
+            this.txtAlarmGen7.ReadOnly = true;
+            this.txtAlarmGen7.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen7.Location = new System.Drawing.Point(850, 545);
+            this.txtAlarmGen7.Name = "txtAlarmGen7";
+            this.txtAlarmGen7.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen7.MouseHover += new System.EventHandler(this.txtAlarmGen7_MouseHover);
+            this.txtAlarmGen7.MouseLeave += new System.EventHandler(this.txtAlarmGen7_MouseLeave);
             // 
-            // lblDosGen4
+            // txtAlarmGen4
             // 
-            this.lblDosGen4.Multiline = true;
-            this.lblDosGen4.ReadOnly = true;
-            this.lblDosGen4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen4.Location = new System.Drawing.Point(850, 278);
-            this.lblDosGen4.Name = "lblDosGen4";
-            this.lblDosGen4.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen4.MouseHover += new System.EventHandler(this.lblDosGen4_MouseHover);
-            this.lblDosGen4.MouseLeave += new System.EventHandler(this.lblDosGen4_MouseLeave);
+            this.txtAlarmGen4.Multiline = true;
+            this.txtAlarmGen4.ReadOnly = true;
+            this.txtAlarmGen4.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen4.Location = new System.Drawing.Point(850, 278);
+            this.txtAlarmGen4.Name = "txtAlarmGen4";
+            this.txtAlarmGen4.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen4.MouseHover += new System.EventHandler(this.txtAlarmGen4_MouseHover);
+            this.txtAlarmGen4.MouseLeave += new System.EventHandler(this.txtAlarmGen4_MouseLeave);
             // 
-            // lblDosGen3
+            // txtAlarmGen3
             // 
-            this.lblDosGen3.Multiline = true;
-            this.lblDosGen3.ReadOnly = true;
-            this.lblDosGen3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen3.Location = new System.Drawing.Point(850, 189);
-            this.lblDosGen3.Name = "lblDosGen3";
-            this.lblDosGen3.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen3.MouseHover += new System.EventHandler(this.lblDosGen3_MouseHover);
-            this.lblDosGen3.MouseLeave += new System.EventHandler(this.lblDosGen3_MouseLeave);
+            this.txtAlarmGen3.Multiline = true;
+            this.txtAlarmGen3.ReadOnly = true;
+            this.txtAlarmGen3.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen3.Location = new System.Drawing.Point(850, 189);
+            this.txtAlarmGen3.Name = "txtAlarmGen3";
+            this.txtAlarmGen3.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen3.MouseHover += new System.EventHandler(this.txtAlarmGen3_MouseHover);
+            this.txtAlarmGen3.MouseLeave += new System.EventHandler(this.txtAlarmGen3_MouseLeave);
             // 
-            // lblDosGen2
+            // txtAlarmGen2
             // 
-            this.lblDosGen2.Multiline = true;
-            this.lblDosGen2.ReadOnly = true;
-            this.lblDosGen2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblDosGen2.Location = new System.Drawing.Point(850, 100);
-            this.lblDosGen2.Name = "lblDosGen2";
-            this.lblDosGen2.Size = new System.Drawing.Size(280, 78);
-            this.lblDosGen2.MouseHover += new System.EventHandler(this.lblDosGen2_MouseHover);
-            this.lblDosGen2.MouseLeave += new System.EventHandler(this.lblDosGen2_MouseLeave);
+            this.txtAlarmGen2.Multiline = true;
+            this.txtAlarmGen2.ReadOnly = true;
+            this.txtAlarmGen2.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtAlarmGen2.Location = new System.Drawing.Point(850, 100);
+            this.txtAlarmGen2.Name = "txtAlarmGen2";
+            this.txtAlarmGen2.Size = new System.Drawing.Size(280, 78);
+            this.txtAlarmGen2.MouseHover += new System.EventHandler(this.txtAlarmGen2_MouseHover);
+            this.txtAlarmGen2.MouseLeave += new System.EventHandler(this.txtAlarmGen2_MouseLeave);
             // 
             // pnlChanges
             // 
@@ -3497,16 +3497,16 @@ namespace GARDARIO
             this.Controls.Add(this.grpJenerator8);
             this.Controls.Add(this.grpJenerator6);
             this.Controls.Add(this.grpJenerator5);
-            this.Controls.Add(this.lblDosGen2);
-            this.Controls.Add(this.lblDosGen3);
-            this.Controls.Add(this.lblDosGen4);
-            this.Controls.Add(this.lblDosGen7);
-            this.Controls.Add(this.lblDosGen8);
-            this.Controls.Add(this.lblDosGen6);
-            this.Controls.Add(this.lblDosGen5);
-            this.Controls.Add(this.lblDosGen1);
+            this.Controls.Add(this.txtAlarmGen2);
+            this.Controls.Add(this.txtAlarmGen3);
+            this.Controls.Add(this.txtAlarmGen4);
+            this.Controls.Add(this.txtAlarmGen7);
+            this.Controls.Add(this.txtAlarmGen8);
+            this.Controls.Add(this.txtAlarmGen6);
+            this.Controls.Add(this.txtAlarmGen5);
+            this.Controls.Add(this.txtAlarmGen1);
             this.Controls.Add(this.groupBox5);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnReset);
             this.Controls.Add(this.label152);
             this.Controls.Add(this.label151);
             this.Controls.Add(this.txtCos8);

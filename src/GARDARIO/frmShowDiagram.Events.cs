@@ -34,10 +34,10 @@ namespace GARDARIO
 
 		#endregion Form Events
 
-		#region Label control events ------------------------------------------------------
+		#region Alarm box events ------------------------------------------------------------
 
 		#region BG 1 Mouse Events
-		private void lblDosGen1_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen1_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -56,7 +56,7 @@ namespace GARDARIO
 				GeneratorNumber = 1;
 		}
 
-		private void lblDosGen1_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen1_MouseLeave(object sender, System.EventArgs e)
 		{
 				// Leaving hides the panel but keeps its location; the next hover moves it again
 				// before showing it.
@@ -65,7 +65,7 @@ namespace GARDARIO
 		#endregion
 
 		#region BG 2 Mouse Events
-		private void lblDosGen2_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen2_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -78,14 +78,14 @@ namespace GARDARIO
 				GeneratorNumber = 2;
 		}
 
-		private void lblDosGen2_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen2_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 3 Mouse Events
-		private void lblDosGen3_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen3_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -98,14 +98,14 @@ namespace GARDARIO
 				GeneratorNumber = 3;
 		}
 
-		private void lblDosGen3_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen3_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 4 Mouse Events
-		private void lblDosGen4_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen4_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -118,14 +118,14 @@ namespace GARDARIO
 				GeneratorNumber = 4;
 		}
 
-		private void lblDosGen4_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen4_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 5 Mouse Events
-		private void lblDosGen5_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen5_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -140,14 +140,14 @@ namespace GARDARIO
 				GeneratorNumber = 5;
 		}
 
-		private void lblDosGen5_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen5_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 6 Mouse Events
-		private void lblDosGen6_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen6_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -162,14 +162,14 @@ namespace GARDARIO
 				GeneratorNumber = 6;
 		}
 
-		private void lblDosGen6_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen6_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 7 Mouse Events
-		private void lblDosGen7_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen7_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -182,14 +182,14 @@ namespace GARDARIO
 				GeneratorNumber = 7;
 		}
 
-		private void lblDosGen7_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen7_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}
 		#endregion
 
 		#region BG 8 Mouse Events
-		private void lblDosGen8_MouseHover(object sender, System.EventArgs e)
+		private void txtAlarmGen8_MouseHover(object sender, System.EventArgs e)
 		{
 				// ---- Showing the pnlChanges panel control
 				Point s = new Point();
@@ -203,7 +203,7 @@ namespace GARDARIO
 				GeneratorNumber = 8;
 		}
 
-		private void lblDosGen8_MouseLeave(object sender, System.EventArgs e)
+		private void txtAlarmGen8_MouseLeave(object sender, System.EventArgs e)
 		{
 				pnlChanges.Visible = false;
 		}

@@ -868,49 +868,49 @@ namespace GARDARIO
                 // The alarm labels are rebuilt from scratch on each refresh. Non-empty entries
                 // from the 48 slots of each set's row are joined in slot order with no separator
                 // added.
-                lblDosGen1.Text = "";
-                lblDosGen2.Text = "";
-                lblDosGen3.Text = "";
-                lblDosGen4.Text = "";
-                lblDosGen5.Text = "";
-                lblDosGen6.Text = "";
-                lblDosGen7.Text = "";
-                lblDosGen8.Text = "";
+                txtAlarmGen1.Text = "";
+                txtAlarmGen2.Text = "";
+                txtAlarmGen3.Text = "";
+                txtAlarmGen4.Text = "";
+                txtAlarmGen5.Text = "";
+                txtAlarmGen6.Text = "";
+                txtAlarmGen7.Text = "";
+                txtAlarmGen8.Text = "";
                 // Rows 1 to 8 of allAlarmTable are read, one per set. Row 0 is never shown here,
                 // although the clearing loop below also empties it.
                 for (j = 0; j < 48; j++)
                 {
                     if (!string.IsNullOrEmpty(allAlarmTable[1, j]))
                     {
-                        lblDosGen1.Text = lblDosGen1.Text + allAlarmTable[1, j];
+                        txtAlarmGen1.Text = txtAlarmGen1.Text + allAlarmTable[1, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[2, j]))
                     {
-                        lblDosGen2.Text = lblDosGen2.Text + allAlarmTable[2, j];
+                        txtAlarmGen2.Text = txtAlarmGen2.Text + allAlarmTable[2, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[3, j]))
                     {
-                        lblDosGen3.Text = lblDosGen3.Text + allAlarmTable[3, j];
+                        txtAlarmGen3.Text = txtAlarmGen3.Text + allAlarmTable[3, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[4, j]))
                     {
-                        lblDosGen4.Text = lblDosGen4.Text + allAlarmTable[4, j];
+                        txtAlarmGen4.Text = txtAlarmGen4.Text + allAlarmTable[4, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[5, j]))
                     {
-                        lblDosGen5.Text = lblDosGen5.Text + allAlarmTable[5, j];
+                        txtAlarmGen5.Text = txtAlarmGen5.Text + allAlarmTable[5, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[6, j]))
                     {
-                        lblDosGen6.Text = lblDosGen6.Text + allAlarmTable[6, j];
+                        txtAlarmGen6.Text = txtAlarmGen6.Text + allAlarmTable[6, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[7, j]))
                     {
-                        lblDosGen7.Text = lblDosGen7.Text + allAlarmTable[7, j];
+                        txtAlarmGen7.Text = txtAlarmGen7.Text + allAlarmTable[7, j];
                     }
                     if (!string.IsNullOrEmpty(allAlarmTable[8, j]))
                     {
-                        lblDosGen8.Text = lblDosGen8.Text + allAlarmTable[8, j];
+                        txtAlarmGen8.Text = txtAlarmGen8.Text + allAlarmTable[8, j];
                     }
                 }
                 // On every fourth refresh, all rows 0 to 8 and slots 0 to 47 of the alarm table

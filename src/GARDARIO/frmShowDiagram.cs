@@ -226,7 +226,7 @@ namespace GARDARIO
         internal System.Windows.Forms.TextBox textActKW;
         internal System.Windows.Forms.Label Label41;
         internal System.Windows.Forms.Label Label42;
-        internal System.Windows.Forms.Button button1;
+        internal System.Windows.Forms.Button btnReset;
         internal System.Windows.Forms.GroupBox groupBox5;
         internal System.Windows.Forms.Label label157;
         internal System.Windows.Forms.Label label158;
@@ -237,17 +237,16 @@ namespace GARDARIO
         internal System.Windows.Forms.Label label159;
 
         /// <summary>
-        /// Despite the lbl prefix these are TextBox controls, one per generator set. They are
-        /// private to this class.
+        /// The alarm text boxes, one per generator set. They are private to this class.
         /// </summary>
-        private System.Windows.Forms.TextBox lblDosGen1;
-        private System.Windows.Forms.TextBox lblDosGen5;
-        private System.Windows.Forms.TextBox lblDosGen6;
-        private System.Windows.Forms.TextBox lblDosGen8;
-        private System.Windows.Forms.TextBox lblDosGen7;
-        private System.Windows.Forms.TextBox lblDosGen4;
-        private System.Windows.Forms.TextBox lblDosGen3;
-        private System.Windows.Forms.TextBox lblDosGen2;
+        private System.Windows.Forms.TextBox txtAlarmGen1;
+        private System.Windows.Forms.TextBox txtAlarmGen5;
+        private System.Windows.Forms.TextBox txtAlarmGen6;
+        private System.Windows.Forms.TextBox txtAlarmGen8;
+        private System.Windows.Forms.TextBox txtAlarmGen7;
+        private System.Windows.Forms.TextBox txtAlarmGen4;
+        private System.Windows.Forms.TextBox txtAlarmGen3;
+        private System.Windows.Forms.TextBox txtAlarmGen2;
         /// <summary>
         /// Caller-owned buffer that holds a per-set presence value at indices 1 to 8. It is read in
         /// the constructor to decide which generator groups are visible.

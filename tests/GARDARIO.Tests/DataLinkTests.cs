@@ -63,7 +63,7 @@ namespace GARDARIO.Tests
             {
                 Assert.Equal("GARDARIO", Refused(program.Main, "  "));
                 Assert.False(Module1.isDeviceConnected);
-                Assert.True(Module1.deviceHandle2 == (void*) (-1));
+                Assert.True(Module1.portHandle == (void*) (-1));
 
                 Assert.Equal("GARDARIO", Refused(program.Main, port + ".missing"));
                 Assert.False(Module1.isDeviceConnected);
@@ -83,7 +83,7 @@ namespace GARDARIO.Tests
                 Assert.Equal(new[] { 0, 1, 0, 1 }, Enumerable.Range(0, 4).Select(n => program.Main.seGelen[n]));
                 Assert.Equal(count + 2, Module1.iMsgCnt);
             }
-            Assert.True(Module1.deviceHandle2 == (void*) (-1));
+            Assert.True(Module1.portHandle == (void*) (-1));
         }
 
         [Fact]
@@ -134,7 +134,7 @@ namespace GARDARIO.Tests
                 program.Diagram.btnTestGen1.PerformClick();
                 program.Diagram.btnAutoGen2.PerformClick();
                 program.Diagram.btnOffGen3.PerformClick();
-                program.Diagram.button1.PerformClick();
+                program.Diagram.btnReset.PerformClick();
                 program.Diagram.RaiseOne("");
 
                 Assert.False(Module1.gen1test || Module1.gen2oto || Module1.gen3kapat || Module1.resetVarmi);

@@ -74,7 +74,7 @@ namespace GARDARIO.Tests
                 Module1.iMsgCnt = 12;
                 Module1.iWrongMsgCnt = 3;
                 var diagram = program.OpenDiagram();
-                Program.Raise(program.Control<TextBox>("lblDosGen1"), "OnMouseHover");
+                Program.Raise(program.Control<TextBox>("txtAlarmGen1"), "OnMouseHover");
                 program.Tick();
                 program.Tick();
 
@@ -143,13 +143,13 @@ namespace GARDARIO.Tests
                 program.OpenDiagram();
                 program.Tick();
 
-                string box2 = program.Control<TextBox>("lblDosGen2").Text;
+                string box2 = program.Control<TextBox>("txtAlarmGen2").Text;
                 Assert.Contains("STOP: FAIL TO START", box2);
                 Assert.Contains("LOADDUMP: DATA LINK ERROR", box2);
                 Assert.Contains("WARNING: UNDEFINED WARNING-72", box2);
-                Assert.Equal("STOP: input2 ", program.Control<TextBox>("lblDosGen3").Text);
-                Assert.Equal("STOP: input12 ", program.Control<TextBox>("lblDosGen4").Text);
-                Assert.Equal("", program.Control<TextBox>("lblDosGen1").Text);
+                Assert.Equal("STOP: input2 ", program.Control<TextBox>("txtAlarmGen3").Text);
+                Assert.Equal("STOP: input12 ", program.Control<TextBox>("txtAlarmGen4").Text);
+                Assert.Equal("", program.Control<TextBox>("txtAlarmGen1").Text);
             }
         }
 
@@ -164,7 +164,7 @@ namespace GARDARIO.Tests
                 program.Word(2, 46, 0x1170);
                 program.Word(2, 48, 1);
                 var diagram = program.OpenDiagram();
-                var box = program.Control<TextBox>("lblDosGen2");
+                var box = program.Control<TextBox>("txtAlarmGen2");
 
                 Program.Raise(box, "OnMouseHover");
                 program.Tick();
@@ -193,7 +193,7 @@ namespace GARDARIO.Tests
                     diagram.btnTestGen3.PerformClick();
                     diagram.btnAutoGen5.PerformClick();
                     diagram.btnOffGen8.PerformClick();
-                    diagram.button1.PerformClick();
+                    diagram.btnReset.PerformClick();
                     Assert.True(Module1.gen3test);
                     Assert.True(Module1.gen5oto);
                     Assert.True(Module1.gen8kapat);

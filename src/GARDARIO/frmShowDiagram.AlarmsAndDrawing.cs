@@ -3,7 +3,6 @@ namespace GARDARIO
     using System;
     using System.Drawing;
     using System.Runtime.CompilerServices;
-    using System.Runtime.InteropServices;
     using System.Timers;
     using System.Windows.Forms;
 
@@ -38,7 +37,7 @@ namespace GARDARIO
                 "UNDEFINED WARNING-76", "UNDEFINED WARNING-77", "UNDEFINED WARNING-78", "UNDEFINED WARNING-79"
              };
             // Rows 0-8 are gen set numbers. Columns 0-47 are six status bytes of eight bits each.
-            allAlarmTable = new string[9, 0x30];
+            allAlarmTable = new string[9, 48];
             sayacUpdate = 0;
         }
 
@@ -117,9 +116,7 @@ namespace GARDARIO
         /// </summary>
         public void FormatAlarm(int alarm, int index, int alarmTipi, int genSetNo)
         {
-            int num2;
             string str = null;
-            num2 = 0;
             if (alarmTipi == 1)
             {
                 str = "STOP";
@@ -139,113 +136,113 @@ namespace GARDARIO
                     // so far in this byte. For example, with alarm 0x05, index 3 and alarmTipi 1,
                     // column 16 gets "STOP: UNDEFINED ALARM_00 " and column 18 gets "STOP:
                     // UNDEFINED ALARM_00 : GEN OVER-FREQUENCY ".
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
-                            str = str + ": " + indefDefinitions[num2] + " ";
-                            allAlarmTable[genSetNo, num2] = str;
+                            str = str + ": " + indefDefinitions[bit] + " ";
+                            allAlarmTable[genSetNo, bit] = str;
                         }
                     }
                     str = "";
                     break;
 
                 case 2:
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
-                            str = str + ": " + indefDefinitions[num2 + 8] + " ";
-                            allAlarmTable[genSetNo, num2 + 8] = str;
+                            str = str + ": " + indefDefinitions[bit + 8] + " ";
+                            allAlarmTable[genSetNo, bit + 8] = str;
                         }
                     }
                     str = "";
                     break;
 
                 case 3:
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
                             if (alarmTipi == 1)
                             {
-                                str = str + ": " + alarmDefinitions[num2] + " ";
+                                str = str + ": " + alarmDefinitions[bit] + " ";
                             }
                             else if (alarmTipi == 2)
                             {
-                                str = str + ": " + loadDumpDefinitions[num2] + " ";
+                                str = str + ": " + loadDumpDefinitions[bit] + " ";
                             }
                             else if (alarmTipi == 3)
                             {
-                                str = str + ": " + warningDefinitions[num2] + " ";
+                                str = str + ": " + warningDefinitions[bit] + " ";
                             }
                             // Byte 3 goes to columns 16-23.
-                            allAlarmTable[genSetNo, num2 + 0x10] = str;
+                            allAlarmTable[genSetNo, bit + 16] = str;
                         }
                     }
                     str = "";
                     break;
 
                 case 4:
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
                             if (alarmTipi == 1)
                             {
-                                str = str + ": " + alarmDefinitions[num2 + 8] + " ";
+                                str = str + ": " + alarmDefinitions[bit + 8] + " ";
                             }
                             else if (alarmTipi == 2)
                             {
-                                str = str + ": " + loadDumpDefinitions[num2 + 8] + " ";
+                                str = str + ": " + loadDumpDefinitions[bit + 8] + " ";
                             }
                             else if (alarmTipi == 3)
                             {
-                                str = str + ": " + warningDefinitions[num2 + 8] + " ";
+                                str = str + ": " + warningDefinitions[bit + 8] + " ";
                             }
-                            allAlarmTable[genSetNo, num2 + 0x18] = str;
+                            allAlarmTable[genSetNo, bit + 24] = str;
                         }
                     }
                     str = "";
                     break;
 
                 case 5:
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
                             if (alarmTipi == 1)
                             {
-                                str = str + ": " + alarmDefinitions[num2 + 0x10] + " ";
+                                str = str + ": " + alarmDefinitions[bit + 16] + " ";
                             }
                             else if (alarmTipi == 2)
                             {
-                                str = str + ": " + loadDumpDefinitions[num2 + 0x10] + " ";
+                                str = str + ": " + loadDumpDefinitions[bit + 16] + " ";
                             }
                             else if (alarmTipi == 3)
                             {
-                                str = str + ": " + warningDefinitions[num2 + 0x10] + " ";
+                                str = str + ": " + warningDefinitions[bit + 16] + " ";
                             }
-                            allAlarmTable[genSetNo, num2 + 0x20] = str;
+                            allAlarmTable[genSetNo, bit + 32] = str;
                         }
                     }
                     str = "";
                     break;
 
                 case 6:
-                    for (num2 = 0; num2 <= 7; num2++)
+                    for (int bit = 0; bit <= 7; bit++)
                     {
-                        if ((alarm & (1 << num2)) >> num2 == 1)
+                        if ((alarm & (1 << bit)) >> bit == 1)
                         {
                             // Only warnings add text for byte 6. For stop and load-dump types, the
                             // cell gets only the text built so far in this call.
                             if (alarmTipi == 3)
                             {
-                                str = str + ": " + warningDefinitions[num2 + 0x18] + " ";
+                                str = str + ": " + warningDefinitions[bit + 24] + " ";
                             }
                             // Byte 6 goes to columns 40-47, the last eight columns of the
                             // 48-column table.
-                            allAlarmTable[genSetNo, num2 + 40] = str;
+                            allAlarmTable[genSetNo, bit + 40] = str;
                         }
                     }
                     str = "";
@@ -258,23 +255,19 @@ namespace GARDARIO
         /// the sign is extended. For example, low 0xFF and high 0xFF give -1, and low 0x00 and high
         /// 0x80 give -32768. Each argument is cut to its low 8 bits first.
         /// </summary>
-        public int CWord(int lowByte, int highByte, [MarshalAs(UnmanagedType.U1)] bool signed)
+        public int CWord(int lowByte, int highByte, bool signed)
         {
-            byte[] value = null;
-            int num2;
-            Exception ex = null;
-            num2 = 0;
-            value = new byte[] { (byte) lowByte, (byte) highByte };
+            int result = 0;
+            byte[] bytes = new byte[] { (byte) lowByte, (byte) highByte };
             try
             {
-                num2 = BitConverter.ToInt16(value, 0);
+                result = BitConverter.ToInt16(bytes, 0);
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                ex = exception2;
                 Console.WriteLine("Error ocured in CWord" + ex.Message);
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
@@ -293,19 +286,16 @@ namespace GARDARIO
         /// </summary>
         public double CDouble(int loWord, int hiWord)
         {
-            double num2;
-            Exception ex = null;
-            num2 = 0.0;
+            double result = 0.0;
             try
             {
-                num2 = (hiWord * 0x10000) | loWord;
+                result = (hiWord * 0x10000) | loWord;
             }
-            catch (Exception exception2)
+            catch (Exception ex)
             {
-                ex = exception2;
                 Console.WriteLine("Error in Cdouble" + " aha da burda " + ex.Message);
             }
-            return num2;
+            return result;
         }
 
         /// <summary>
@@ -315,19 +305,19 @@ namespace GARDARIO
         /// </summary>
         public byte CWordSync(byte lowByte, byte highByte)
         {
-            byte num = 0;
+            byte result = 0;
             try
             {
-                num = lowByte;
+                result = lowByte;
                 if (highByte == 0x80)
                 {
-                    num = (byte) (num * uint.MaxValue);
+                    result = (byte) (result * uint.MaxValue);
                 }
             }
             catch (Exception)
             {
             }
-            return num;
+            return result;
         }
 
         /// <summary>
@@ -347,76 +337,67 @@ namespace GARDARIO
             }
             // The counter wraps at 65000 so it stays bounded. 65000 is not a multiple of 30, so
             // the gap between presence checks is shorter once at the wrap.
-            if (sayacUpdate == 0xfde8)
+            if (sayacUpdate == 65000)
             {
                 sayacUpdate = 0;
             }
         }
 
         /// <summary>
-        /// Draws one connection line per present gen set (sGelen[1..8] equal to 1). Rows are 0x59 =
-        /// 89 px apart starting at y = 0x31 = 49, so set 3 (index 2) sits at y = 227.
+        /// Draws one connection line per present gen set (sGelen[1..8] equal to 1). Rows are 89 px
+        /// apart starting at y = 49, so set 3 (index 2) sits at y = 227.
         /// </summary>
         public unsafe void PaintObj(PaintEventArgs e)
         {
-            bool flag = true;
-            int index = 0;
-            Graphics graphics = null;
-            Pen pen;
-            Pen pen2 = null;
-            int num2;
-            bool flag2;
-            Pen pen3 = null;
-            pen = null;
-            graphics = e.Graphics;
-            pen2 = new Pen(Color.Blue, 4f);
-            pen3 = new Pen(Color.Blue, 4f);
-            pen = new Pen(Color.Red, 4f);
-            flag2 = false;
-            // flag2 is true when any of sets 0-7 has hangileriOn equal to 1. It then colours every
+            Graphics graphics = e.Graphics;
+            Pen bluePen = new Pen(Color.Blue, 4f);
+            Pen busbarPen = new Pen(Color.Blue, 4f);
+            Pen redPen = new Pen(Color.Red, 4f);
+            bool anyOn = false;
+            // anyOn is true when any of sets 0-7 has hangileriOn equal to 1. It then colours every
             // present set's busbar segment red.
-            for (num2 = 0; num2 < 8; num2++)
+            for (int i = 0; i < 8; i++)
             {
-                if (hangileriOn[num2] == 1L)
+                if (hangileriOn[i] == 1)
                 {
-                    flag2 = true;
+                    anyOn = true;
                 }
             }
             
-            for (index = 0; index < 8; index++)
+            for (int index = 0; index < 8; index++)
             {
                 if (sGelen[index + 1] == 1)
                 {
-                    // hangileriOn 0 draws a blue contact with its arm raised to y+0x20 and a blue
+                    // hangileriOn 0 draws a blue contact with its arm raised to y+32 and a blue
                     // busbar drop. Any nonzero value draws a red, level arm.
-                    if (hangileriOn[index] == 0L)
+                    if (hangileriOn[index] == 0)
                     {
-                        graphics.DrawLine(pen2, 0x2ce, (index * 0x59) + 0x31, 0x2fd, (index * 0x59) + 0x31);
-                        graphics.DrawEllipse(pen2, 0x2fd, (index * 0x59) + 0x2d, 5, 5);
-                        graphics.DrawLine(pen2, 0x2fd, (index * 0x59) + 0x2d, 0x31a, (index * 0x59) + 0x20);
-                        graphics.DrawEllipse(pen2, 0x316, (index * 0x59) + 0x2d, 5, 5);
-                        graphics.DrawLine(pen2, 0x316, (index * 0x59) + 0x31, 830, (index * 0x59) + 0x31);
+                        graphics.DrawLine(bluePen, 718, (index * 89) + 49, 765, (index * 89) + 49);
+                        graphics.DrawEllipse(bluePen, 765, (index * 89) + 45, 5, 5);
+                        graphics.DrawLine(bluePen, 765, (index * 89) + 45, 794, (index * 89) + 32);
+                        graphics.DrawEllipse(bluePen, 790, (index * 89) + 45, 5, 5);
+                        graphics.DrawLine(bluePen, 790, (index * 89) + 49, 830, (index * 89) + 49);
                         // The vertical busbar at x 830 runs from the top row (y 49) down to this
                         // set's row, so rows drawn later overlap earlier ones.
-                        graphics.DrawLine(pen3, 830, 0x31, 830, (index * 0x59) + 0x31);
+                        graphics.DrawLine(busbarPen, 830, 49, 830, (index * 89) + 49);
                     }
                     else
                     {
-                        graphics.DrawLine(pen, 0x2ce, (index * 0x59) + 0x31, 0x2fd, (index * 0x59) + 0x31);
-                        graphics.DrawEllipse(pen, 0x2fd, (index * 0x59) + 0x2d, 5, 5);
-                        graphics.DrawLine(pen, 0x2fd, (index * 0x59) + 0x2d, 0x31a, (index * 0x59) + 0x2d);
+                        graphics.DrawLine(redPen, 718, (index * 89) + 49, 765, (index * 89) + 49);
+                        graphics.DrawEllipse(redPen, 765, (index * 89) + 45, 5, 5);
+                        graphics.DrawLine(redPen, 765, (index * 89) + 45, 794, (index * 89) + 45);
                     }
-                    if (flag2 == flag)
+                    if (anyOn)
                     {
-                        graphics.DrawEllipse(pen, 0x316, (index * 0x59) + 0x2d, 5, 5);
-                        graphics.DrawLine(pen, 0x316, (index * 0x59) + 0x31, 830, (index * 0x59) + 0x31);
-                        graphics.DrawLine(pen, 830, 0x31, 830, (index * 0x59) + 0x31);
+                        graphics.DrawEllipse(redPen, 790, (index * 89) + 45, 5, 5);
+                        graphics.DrawLine(redPen, 790, (index * 89) + 49, 830, (index * 89) + 49);
+                        graphics.DrawLine(redPen, 830, 49, 830, (index * 89) + 49);
                     }
                 }
             }
-            pen.Dispose();
-            pen2.Dispose();
-            pen3.Dispose();
+            redPen.Dispose();
+            bluePen.Dispose();
+            busbarPen.Dispose();
             // The update timer starts only after the first paint, so the ticks that read the
             // controls never run before the form has drawn.
             this.tmrUpdateGaugeValues.Enabled = true;
@@ -436,15 +417,14 @@ namespace GARDARIO
             }
         }
 
-        [SpecialName]
-        protected void raise_OnFirstEvent(string value0)
+        protected void raise_OnFirstEvent(string pMsg)
         {
             // The handler is copied into a local first, so a remove on another thread between the
             // null check and the call cannot leave a null to invoke.
             FirstEventHandler onFirstEvent = this.firstEventHandler;
             if (onFirstEvent != null)
             {
-                onFirstEvent(value0);
+                onFirstEvent(pMsg);
             }
         }
 
@@ -462,14 +442,13 @@ namespace GARDARIO
             }
         }
 
-        [SpecialName]
-        protected void raise_OnSecondEvent(string value0)
+        protected void raise_OnSecondEvent(string pMsg)
         {
             // Same local copy as in raise_OnFirstEvent, for the same reason.
             SecondEventHandler onSecondEvent = this.secondEventHandler;
             if (onSecondEvent != null)
             {
-                onSecondEvent(value0);
+                onSecondEvent(pMsg);
             }
         }
 
@@ -606,7 +585,7 @@ namespace GARDARIO
             Module1.resetVarmi = true;
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {

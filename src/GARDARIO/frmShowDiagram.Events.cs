@@ -23,7 +23,7 @@ namespace GARDARIO
 		private void frmShowDiagram_Load(object sender, System.EventArgs e)
 		{
 			// Sets the prompt once at load; the hover handlers never change this status text.
-			this.sbpProgressBar.Text = System.Convert.ToString("Bring on mouse over the boxes to see Measurements !");
+			this.sbpProgressBar.Text = "Bring on mouse over the boxes to see Measurements !";
 		}
 
 		private void frmShowDiagram_Paint(object sender, System.Windows.Forms.PaintEventArgs e)

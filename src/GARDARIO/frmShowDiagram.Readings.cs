@@ -13,11 +13,10 @@ namespace GARDARIO
         /// </summary>
         public unsafe void updateGaugeValues()
         {
-            CultureInfo culture = null;
-            Exception exception = null;
+            CultureInfo culture;
             int i, j, k;
-            double yedekPayda = 0;
-            double yedekPay = 0;
+            double yedekPayda;
+            double yedekPay;
             try
             {
                 // sayac counts refreshes. Further down, every fourth call clears allAlarmTable, so
@@ -44,7 +43,7 @@ namespace GARDARIO
                 // Convert.ToString formats with the current culture. When that text contains the
                 // decimal separator of the Indonesian culture, the last character is dropped
                 // below, which shortens the shown battery voltage by one digit.
-                culture = System.Globalization.CultureInfo.GetCultureInfo("ID-id");
+                culture = CultureInfo.GetCultureInfo("ID-id");
                 // Convert.ToString is evaluated up to three times here. Each call reads
                 // batteryVoltage again, so all of them must see the same value for the substring
                 // length to match.
@@ -64,7 +63,7 @@ namespace GARDARIO
                 }
                 else
                 {
-                    txtCoolant.Text = Convert.ToString("--");
+                    txtCoolant.Text = "--";
                 }
                 if ((Module1.oilTemperature[GeneratorNumber]) >= -10 && (Module1.oilTemperature[GeneratorNumber]) <= 150)
                 {
@@ -72,7 +71,7 @@ namespace GARDARIO
                 }
                 else
                 {
-                    txtOilTemp.Text = Convert.ToString("--");
+                    txtOilTemp.Text = "--";
                 }
                 // Oil pressure is shown only within the inclusive range 0 to 20; anything else
                 // shows "--".
@@ -82,7 +81,7 @@ namespace GARDARIO
                 }
                 else
                 {
-                    txtOilPres.Text = Convert.ToString("--");
+                    txtOilPres.Text = "--";
                 }
                 txtOilLev.Text = Convert.ToString((Module1.fuelLevel[GeneratorNumber]));
                 txtEngH.Text = Convert.ToString((Module1.totalEngineHours[GeneratorNumber]));
@@ -109,9 +108,9 @@ namespace GARDARIO
                     }
                     else
                     {
-                        textL1.Text = Convert.ToString((0));
-                        textL2.Text = Convert.ToString((0));
-                        textL3.Text = Convert.ToString((0));
+                        textL1.Text = "0";
+                        textL2.Text = "0";
+                        textL3.Text = "0";
                     }
                 }
                 sbpStatus.Text = Convert.ToString(Module1.iWrongMsgCnt);
@@ -933,12 +932,9 @@ namespace GARDARIO
                 // The plant power factor is total kW divided by total kVA. For example, 300 kW
                 // over 400 kVA gives 0.75. The division runs before the zero check, so a kVA sum
                 // of 0 yields NaN or an infinity rather than an exception.
-                var f = 0d;
-                yedekPayda = 0;
-                yedekPay = 0;
                 yedekPay = (double)Module1.generatorKW[1] + Module1.generatorKW[2] + Module1.generatorKW[3] + Module1.generatorKW[4] + Module1.generatorKW[5] + Module1.generatorKW[6] + Module1.generatorKW[7] + Module1.generatorKW[8];
                 yedekPayda = (double)Module1.generatorKVA[1] + Module1.generatorKVA[2] + Module1.generatorKVA[3] + Module1.generatorKVA[4] + Module1.generatorKVA[5] + Module1.generatorKVA[6] + Module1.generatorKVA[7] + Module1.generatorKVA[8];
-                f = (yedekPay) / (yedekPayda);
+                double f = yedekPay / yedekPayda;
                 // Only a ratio strictly between -1 and 1 with a nonzero kVA sum is shown as a
                 // number. The text is cut to 4 characters: 250/300 gives 0.8333..., shown as
                 // "0.83", and -250/300 is shown as "-0.8" because the sign uses one of the four
@@ -971,8 +967,7 @@ namespace GARDARIO
             {
                 // The error is only written to the console. The screen keeps the values set before
                 // the failure, and the next refresh starts over.
-                exception = ex;
-                Console.WriteLine("Error ocured in update gauges" + exception.Message);
+                Console.WriteLine("Error ocured in update gauges" + ex.Message);
             }
         }
 

@@ -545,15 +545,14 @@ internal class Module1
 	internal static int loByte(int data)  
 	{
 		// Keeps bits 0-7. Example: 0x1234 gives 0x34, and -1 gives 255.
-		int result = (int) (data & 0xFF);
+		int result = data & 0xFF;
 		return result;
 	}
 	
 	
 	internal static int loBytePartNo(int data) 
 	{
-		int result = 0;
-		result = (int) (data & 0xFF);
+		int result = data & 0xFF;
 		return result;
 	}
 	//-------------------------------------------------
@@ -562,14 +561,13 @@ internal class Module1
 	internal static int hiByte(int data) 
 	{
 		// Keeps only bits 8-15. Example: 0x1234 gives 0x12, and 0x12345 gives 0x23.
-		int result = (int) ((data >> 8) & 0xFF);
+		int result = (data >> 8) & 0xFF;
 		return result;
 	}
 		
 	internal static int hiBytePartNo(int data) 
 	{
-		int result = 0;
-		result = (int) ((int)data >> 8 & 0xFF);
+		int result = (data >> 8) & 0xFF;
 		return result;
 	}
 		
@@ -578,7 +576,7 @@ internal class Module1
 		// Unsigned counterpart, giving 0 to 0xFFFF when both arguments are in 0..255. Example:
 		// CWord(0x34, 0x12) = 0x1234. lowByte is not masked, so a value above 0xFF spills into the
 		// high byte. CWord(0x134, 0x12) gives 0x1334.
-		int result = (int) (highByte * 0x100 | lowByte);
+		int result = highByte * 0x100 | lowByte;
 		return result;
 	}
 			
@@ -586,13 +584,10 @@ internal class Module1
 	/// Builds a signed 16-bit value, with lowByte in bits 0-7 and highByte in bits 8-15. The casts
 	/// to byte keep only the low 8 bits of each argument, so callers may pass values above 255.
 	/// </summary>
-	internal static int CWord(int lowByte, int highByte, [MarshalAs(UnmanagedType.U1)] bool signed)
+	internal static int CWord(int lowByte, int highByte, bool signed)
 	{
-		byte[] data = null;
+		byte[] data = new byte[2];
 		int result = 0;
-		Exception ex = null;
-		result = 0;
-		data = new byte[2];
 		try
 		{
 			data[0] = (byte) lowByte;
@@ -602,9 +597,8 @@ internal class Module1
 			// -32768.
 			result = System.BitConverter.ToInt16(data, 0);
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
 			Console.WriteLine("Error ocured in CWord" + ex.Message);
 		}
 		
@@ -614,9 +608,7 @@ internal class Module1
 	
 	internal static byte CWordSync(byte lowByte, byte highByte) 
 	{
-		byte result;
-		Exception ex = null;
-		result = 0;
+		byte result = 0;
 		
 		try
 		{
@@ -626,9 +618,8 @@ internal class Module1
 				result = (byte) (result * 0xFFFFFFFF);
 			}
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
 			Console.WriteLine("Error ocured in CWordSync" + ex.Message);
 		}
         
@@ -639,17 +630,14 @@ internal class Module1
 	internal static string cBIN(int data) 
 	{
 		string result = null;
-		Exception ex = null;
-		result = null;
 		try
 		{
 			// Base 2 has no leading zeros, so 5 gives "101". A negative value gives all 32 bits,
 			// so -1 gives thirty-two "1" characters.
 			result = System.Convert.ToString(data, 2);
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error occured in cBIN" + ex.Message);
 		}
 		
@@ -659,7 +647,6 @@ internal class Module1
 	
 	internal static long CDouble(byte loWord, byte hiWord)
 	{
-		Exception ex = null;
 		long result;
 		long calculatedValue = 0;
 		try
@@ -668,9 +655,8 @@ internal class Module1
 			loWord = (byte) long.Parse(System.Convert.ToString(loWord, 16).ToUpper().PadLeft(4, '0'), System.Globalization.NumberStyles.HexNumber);
 			calculatedValue = (long) hiWord * 0x10000 | loWord;
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error in Cdouble" + " aha da burda " + ex.Message);
 		}
 		result = calculatedValue; 
@@ -682,11 +668,9 @@ internal class Module1
 	{
 		string valueStr = null;
 		string result;
-		Exception ex = null;
-		valueStr = null;
 		try
 		{
-			valueStr = "00000000" + cBIN((int) data);
+			valueStr = "00000000" + cBIN(data);
 			// Prefixing eight zeros before taking the last eight characters pads short results and
 			// drops higher bits in one step. Example: 5 gives "00000101", and 0x1FF gives
 			// "11111111". A negative value gives the low 8 bits of its two's complement.
@@ -694,9 +678,8 @@ internal class Module1
 			result = valueStr;
 			return result;
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error ocured in make8BitString" + ex.Message);
 		}
 		result = valueStr;
@@ -708,19 +691,16 @@ internal class Module1
 	{
 		string valueStr = null;
 		int result;
-		Exception ex = null;
-		valueStr = null;
 		try
 		{
-			valueStr = "00000000" + cBIN((int) data);
+			valueStr = "00000000" + cBIN(data);
 			valueStr = valueStr.Substring(valueStr.Length - 8, 8);
 			// Characters 4-7 of the 8-bit string are bits 0-3. Example: 0xA5 gives 5.
 			result = System.Convert.ToInt16(valueStr.Substring(4, 4), 2);
 			return result;
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error ocured in loNibble" + ex.Message);
 		}
 		result = System.Convert.ToInt16(valueStr.Substring(4, 4), 2);
@@ -730,19 +710,16 @@ internal class Module1
 	{
 		string valueStr = null;
 		int result = default;
-		Exception ex = null;
-		valueStr = null;
 		try
 		{
-			valueStr = "00000000" + cBIN((int) data);
+			valueStr = "00000000" + cBIN(data);
 			valueStr = valueStr.Substring(valueStr.Length - 8, 8);
 			// Characters 0-3 of the 8-bit string are bits 4-7. Bits above 7 are ignored, so both
 			// 0xA5 and 0x1A5 give 10. Any exception leaves the default result of 0.
 			result = System.Convert.ToInt16(valueStr.Substring(0, 4), 2);
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error ocured in hiNibble" + ex.Message);
 		}
 		return result;
@@ -753,7 +730,6 @@ internal class Module1
 		int result;
 		int i = 0;
 		int count = 0;
-		count = 0;
 		// Counts '0' characters only. An empty string gives 0, and a null string throws
 		// NullReferenceException. Example: "00000101" gives 6.
 		for (i = 0; i < data.Length; i++)
@@ -771,7 +747,6 @@ internal class Module1
 	internal static double myDouble(string strNum)
 	{
 		double result;
-		Exception ex = null;
 		
 		try
 		{
@@ -780,9 +755,8 @@ internal class Module1
 			result = double.Parse(strNum);
 			return result;
 		}
-		catch (Exception exc) 
+		catch (Exception ex) 
 		{
-			ex = exc;
             Console.WriteLine("Error ocured in myDouble" + ex.Message);
 		}
 		
@@ -807,7 +781,6 @@ internal class Module1
 		// Blocks on this thread's message loop until the main form closes. The result below is
 		// returned only after that.
 		Application.Run(new frmMain());
-		result = 0;
 		return result;
 	}
 		

@@ -450,7 +450,7 @@ internal class Module1
     [DllImport("msvcr90", EntryPoint = "_encoded_null", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public unsafe static extern void* _encoded_null();
     [DllImport("msvcr90", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void delete(void* p0);
+    public unsafe static extern void delete(void* block);
     /// <summary>
     /// p1 is the destination size in characters including the terminator. A source that does not
     /// fit makes the call fail instead of writing past the buffer.
@@ -471,7 +471,7 @@ internal class Module1
     [DllImport("msvcr90", EntryPoint = "_invoke_watson", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public unsafe static extern void _invoke_watson(char* p0, char* p1, char* p2, uint p3, uint p4);
     [DllImport("msvcr90", EntryPoint = "??2@YAPAXI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void* @new(uint p0);
+    public unsafe static extern void* @new(uint size);
     [DllImport("msvcr90", EntryPoint = "_CxxThrowException", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
     /// <summary>
@@ -479,22 +479,22 @@ internal class Module1
     /// address until the I/O completes. The call may return before that happens.
     /// </summary>
     [DllImport("kernel32", EntryPoint = "ReadFile", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int ReadFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
+    public unsafe static extern int ReadFile(void* file, void* buffer, uint bytesToRead, uint* bytesRead, _OVERLAPPED* overlapped);
     [DllImport("kernel32", EntryPoint = "WriteFile", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int WriteFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
+    public unsafe static extern int WriteFile(void* file, void* buffer, uint bytesToWrite, uint* bytesWritten, _OVERLAPPED* overlapped);
     /// <summary>
     /// Cancels only pending I/O that the calling thread issued on this handle.
     /// </summary>
     [DllImport("kernel32", EntryPoint = "CancelIo", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public unsafe static extern int CancelIo(void* p0);
     [DllImport("kernel32", EntryPoint = "CreateFileW", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void* CreateFileW(char* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
+    public unsafe static extern void* CreateFileW(char* fileName, uint desiredAccess, uint shareMode, _SECURITY_ATTRIBUTES* securityAttributes, uint creationDisposition, uint flagsAndAttributes, void* templateFile);
     /// <summary>
     /// Each handle from CreateFileW needs exactly one CloseHandle. A second close of the same value
     /// can close an unrelated handle.
     /// </summary>
     [DllImport("kernel32", EntryPoint = "CloseHandle", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public unsafe static extern int CloseHandle(void* p0);
+    public unsafe static extern int CloseHandle(void* handle);
 	/// <summary>
 	/// Each _unlock must match an earlier _lock on the same lock number and the same thread.
 	/// </summary>
